@@ -1,0 +1,97 @@
+using System.Runtime.InteropServices;
+using torneTec.Common.Types.Automation;
+using torneTec.Common.Types.InterfaceGenerator;
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+namespace torneTec.PlatformManagement.Automation
+{
+    [Guid("709edc9d-3cbd-4719-a4d5-48265ec28847")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [Description("")]
+    [GeneratedCode("DispatchInterfaceGenerator.exe", "2.2.0.2")]
+    [ComVisible(true)]
+    [InterfaceAccess(default(AccessMemberType), "torneTec.PlatformManagement.Automation.ConfigurationAllowed")]
+    public interface IPmIMCPlatform
+    {
+        [MethodOrigin(typeof(torneTec.PlatformManagement.Automation.Internal.IPmIMCPlatformInternal))]
+        torneTec.PlatformManagement.Automation.IPmCANInterfaceSelection InterfaceSelection { [Description("")] get; }
+
+        [MethodOrigin(typeof(torneTec.PlatformManagement.Automation.Internal.IPmIMCPlatformInternal))]
+        torneTec.PlatformManagement.Automation.IPmCANSettings CANSettings { [Description("")] get; }
+
+        [MethodOrigin(typeof(torneTec.PlatformManagement.Automation.Internal.IPmIMCPlatformInternal))]
+        torneTec.PlatformManagement.Automation.IPmCANbasedDAQSettings DAQSettings { [Description("")] get; }
+
+        [MethodOrigin(typeof(torneTec.PlatformManagement.Automation.Internal.IPmIndividualMeasurementStateTransitionSupportingPlatform))]
+        [Description("Returns True if the device/platform can start measurement individually.")]
+        System.Boolean CanStartMeasurement();
+
+        [MethodOrigin(typeof(torneTec.PlatformManagement.Automation.Internal.IPmIndividualMeasurementStateTransitionSupportingPlatform))]
+        [Description("Returns True if the device/platform can stop measurement individually.")]
+        System.Boolean CanStopMeasurement();
+
+        [MethodOrigin(typeof(torneTec.PlatformManagement.Automation.Internal.IPmIndividualMeasurementStateTransitionSupportingPlatform))]
+        [Description("Starts measurement for individual devices/platforms.")]
+        void StartMeasurement();
+
+        [MethodOrigin(typeof(torneTec.PlatformManagement.Automation.Internal.IPmIndividualMeasurementStateTransitionSupportingPlatform))]
+        [Description("Stops measurement for individual devices/platforms.")]
+        void StopMeasurement();
+
+        [MethodOrigin(typeof(torneTec.PlatformManagement.Automation.Internal.IPmBasePlatform))]
+        [Description("Connects the platform to the specified (virtual) hardware according to the current configuration settings.")]
+        void Connect();
+
+        [MethodOrigin(typeof(torneTec.PlatformManagement.Automation.Internal.IPmBasePlatform))]
+        [Description("Disconnects the platform from the (virtual) hardware.")]
+        void Disconnect();
+
+        [MethodOrigin(typeof(torneTec.PlatformManagement.Automation.Internal.IPmBasePlatform))]
+        System.String Name { [Description("Gets the name of the device used in an experiment.")] get; }
+
+        [MethodOrigin(typeof(torneTec.PlatformManagement.Automation.Internal.IPmBasePlatform))]
+        System.String DisplayName { [Description("Gets the name of the device, including type information, as shown in the navigator.")] get; }
+
+        [MethodOrigin(typeof(torneTec.PlatformManagement.Automation.Internal.IPmBasePlatform))]
+        System.String UniqueName { [Description("Gets the name of the platform used in the Platform Manager.")] get; }
+
+        [MethodOrigin(typeof(torneTec.PlatformManagement.Automation.Internal.IPmBasePlatform))]
+        System.Boolean IsAssignable { [Description("Gets a value indicating whether the platform is assignable.")] get; }
+
+        [MethodOrigin(typeof(torneTec.PlatformManagement.Automation.Internal.IPmBasePlatform))]
+        torneTec.PlatformManagement.Automation.ConnectionState ConnectionState { [Description("Gets the current connection state to indicate whether the device is connected.")] get; }
+
+        [MethodOrigin(typeof(torneTec.PlatformManagement.Automation.Internal.IPmBasePlatform))]
+        torneTec.PlatformManagement.Automation.Capabilities Capabilities { [Description("Gets the capabilities of the platform.")] get; }
+
+        [MethodOrigin(typeof(torneTec.PlatformManagement.Automation.Internal.IPmBasePlatform))]
+        torneTec.PlatformManagement.Automation.PlatformType Type { [Description("Gets the type of the platform.")] get; }
+
+        [MethodOrigin(typeof(torneTec.PlatformManagement.Automation.Internal.IPmMeasurementPlatform))]
+        torneTec.PlatformManagement.Automation.MeasurementState MeasurementState { [Description("Returns the measurement state of the platform.")] get; }
+
+        [MethodOrigin(typeof(torneTec.PlatformManagement.Automation.Internal.IPmIndividualOnlineStateTransitionSupportingPlatform))]
+        [Description("Returns True if the device/platform can start online calibration individually.")]
+        System.Boolean CanStartOnlineCalibration();
+
+        [MethodOrigin(typeof(torneTec.PlatformManagement.Automation.Internal.IPmIndividualOnlineStateTransitionSupportingPlatform))]
+        [Description("Returns True if the device/platform can stop online calibration individually.")]
+        System.Boolean CanStopOnlineCalibration();
+
+        [MethodOrigin(typeof(torneTec.PlatformManagement.Automation.Internal.IPmIndividualOnlineStateTransitionSupportingPlatform))]
+        [Description("Starts online calibration for individual devices/platforms.")]
+        void StartOnlineCalibration();
+
+        [MethodOrigin(typeof(torneTec.PlatformManagement.Automation.Internal.IPmIndividualOnlineStateTransitionSupportingPlatform))]
+        [Description("Stops online calibration for individual devices/platforms.")]
+        void StopOnlineCalibration();
+
+        [MethodOrigin(typeof(torneTec.PlatformManagement.Automation.Internal.IPmVariableDescriptionSupportingPlatform))]
+        System.Object VariableDescriptions { [Description("Returns the list of variable descriptions available for the platform.")] get; }
+
+        [MethodOrigin(typeof(torneTec.PlatformManagement.Automation.Internal.IPmVariableDescriptionSupportingPlatform))]
+        System.Object ActiveVariableDescription { [Description("Returns the platform's active variable description.")] get; }
+    }
+}
