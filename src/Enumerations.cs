@@ -227,7 +227,7 @@ namespace torneTec.PlatformManagement.Automation
         /// <summary>
         /// Continue operation, leave settings unchanged.
         /// </summary>
-        [LocalizableEnumDescription("IDS_ENUM_REDUCEDCOMPATIBILITY_BEHAVIOR_ABORT", "torneTec.PlatformManagement.Automation.BaseTypes.Resources.EnumResources", "torneTec.InterfaceDefinitions.PlatformManagement.Automation5")]
+        [LocalizableEnumDescription("IDS_ENUM_REDUCEDCOMPATIBILITY_BEHAVIOR_IGNORE", "torneTec.PlatformManagement.Automation.BaseTypes.Resources.EnumResources", "torneTec.InterfaceDefinitions.PlatformManagement.Automation5")]
         IgnoreReducedIncompatibility = 2,
     }
 

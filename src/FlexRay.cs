@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
-using torneTec.Common.Exceptions;
 using torneTec.PlatformManagement.Automation.BaseTypes.Resources;
 using torneTec.Common.PropertyGrid;
 

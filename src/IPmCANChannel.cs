@@ -1,7 +1,6 @@
 namespace torneTec.PlatformManagement.Automation
 {
 	using LibGenerated = global::torneTec.PlatformManagement.Automation.Internal.IPmCANChannelInternal;
-	using Internal = global::torneTec.PlatformManagement.Automation.Internal;
 	
 	/// <summary>
 	/// Provides read and write access to the properties of a device's CAN channel.

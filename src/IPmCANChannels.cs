@@ -1,7 +1,6 @@
 namespace torneTec.PlatformManagement.Automation
 {
 	using LibGenerated = global::torneTec.PlatformManagement.Automation.Internal.IPmCANChannelsInternal;
-	using Internal = global::torneTec.PlatformManagement.Automation.Internal;
 	
 	/// <summary>
 	/// Provides access to collections of CAN channels of a device.

@@ -1,7 +1,6 @@
 namespace torneTec.PlatformManagement.Automation
 {
 	using LibGenerated = global::torneTec.PlatformManagement.Automation.Internal.IPmCANDataOutputPlatformInternal;
-	using Internal = global::torneTec.PlatformManagement.Automation.Internal;
 	
 	/// <summary>
 	/// Provides title('PmDataSupportingPlatform','interface') functionality to a

@@ -1,7 +1,6 @@
 namespace torneTec.PlatformManagement.Automation
 {
 	using LibGenerated = global::torneTec.PlatformManagement.Automation.Internal.IPmCANIdentifierInternal;
-	using Internal = global::torneTec.PlatformManagement.Automation.Internal;
 	
 	/// <summary>
 	/// Identifies a CAN frame by its (extended) identifier.

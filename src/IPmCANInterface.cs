@@ -1,7 +1,6 @@
 namespace torneTec.PlatformManagement.Automation
 {
 	using LibGenerated = global::torneTec.PlatformManagement.Automation.Internal.IPmCANInterfaceInternal;
-	using Internal = global::torneTec.PlatformManagement.Automation.Internal;
 	
 	/// <summary>
 	/// Provides read access to the properties of a CAN interface.

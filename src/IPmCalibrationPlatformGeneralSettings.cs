@@ -3,7 +3,6 @@ namespace torneTec.PlatformManagement.Automation
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.Runtime.InteropServices;
-    using torneTec.Common.Types.Validation;
     using torneTec.Common.Types.InterfaceGenerator;
     using torneTec.Common.Types.Automation;
     

@@ -5,8 +5,6 @@ using System.Runtime.InteropServices;
 using System.ComponentModel;
 
 using torneTec.Common.Types.Automation;
-using torneTec.Common.Types.CommonPlatform;
-using torneTec.Common.Types.DebugTrace;
 using torneTec.Common.Types.InterfaceGenerator;
 
 #endregion

@@ -6,8 +6,6 @@ using System.ComponentModel;
 using System.Collections;
 
 using torneTec.Common.Types.Automation;
-using torneTec.Common.Types.CommonPlatform;
-using torneTec.Common.Types.DebugTrace;
 using torneTec.Common.Types.InterfaceGenerator;
 
 #endregion

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using torneTec.Common.Types.Automation;
 using torneTec.Common.Types.InterfaceGenerator;
 using torneTec.PlatformManagement.Automation.Internal;
-using CommonGlobalTypes = torneTec.Common.GlobalTypes;
 
 namespace torneTec.PlatformManagement.Automation
 {

@@ -1,7 +1,6 @@
 namespace torneTec.PlatformManagement.Automation
 {
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.CustomMarshalers;
     using System.ComponentModel;
 
     /// <summary>

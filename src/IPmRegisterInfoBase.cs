@@ -2,7 +2,6 @@ namespace torneTec.PlatformManagement.Automation
 {
     using System;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.CustomMarshalers;
     using System.ComponentModel;
 
     /// <summary>

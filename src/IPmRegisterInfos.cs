@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.CustomMarshalers;
 using System.ComponentModel;
 
 namespace torneTec.PlatformManagement.Automation

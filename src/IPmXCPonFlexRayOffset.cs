@@ -8,7 +8,6 @@ using torneTec.Common.Types.Automation;
 using torneTec.Common.Types.InterfaceGenerator;
 
 using torneTec.PlatformManagement.Automation.Internal;
-using torneTec.PlatformManagement.Automation.Marshalling;
 
 
 namespace torneTec.PlatformManagement.Automation

@@ -1,13 +1,7 @@
 using System.Runtime.InteropServices;
-using torneTec.Common.Utilities;
 using torneTec.Common.Types.Automation;
 using torneTec.Common.Types.InterfaceGenerator;
-using torneTec.Common.Types.InterfaceGenerator.Attributes;
-using torneTec.Internal.Utilities.Common;
-using torneTec.Common.Types.InterfaceGenerator.Types;
 using torneTec.Common.Types;
-using torneTec.Internal.Platform.Interfaces;
-using torneTec.Common.Utilities.Resources;
 using System.Resources;
 using System.ComponentModel;
 

@@ -1,15 +1,9 @@
 using System.Runtime.InteropServices;
-using torneTec.Common.Utilities;
 using torneTec.Common.Types.Automation;
 using torneTec.Common.Types.InterfaceGenerator;
-using torneTec.Internal.Utilities.Common;
 using torneTec.Common.Types;
 using System.Resources;
-using torneTec.Common.Utilities.Resources;
 using System.ComponentModel;
-using torneTec.Common.Types.InterfaceGenerator.Attributes;
-using torneTec.Common.Types.InterfaceGenerator.Types;
-using torneTec.Internal.Platform.Interfaces;
 
 namespace torneTec.PlatformManagement.Automation.Internal
 {

@@ -1,12 +1,6 @@
-using torneTec.Common.Utilities;
 using torneTec.Common.Types.Automation;
 using System.Runtime.InteropServices;
 using torneTec.Common.Types.InterfaceGenerator;
-using torneTec.Internal.Utilities.Common;
-using torneTec.Common.Utilities.Resources;
-using torneTec.Common.Types.InterfaceGenerator.Attributes;
-using torneTec.Common.Types.InterfaceGenerator.Types;
-using torneTec.Internal.Platform.Interfaces;
 using torneTec.Common.Types;
 using System.ComponentModel;
 using System.Resources;

@@ -1,13 +1,7 @@
-using torneTec.Common.Utilities;
 using torneTec.Common.Types.Automation;
 using torneTec.Common.Types.InterfaceGenerator;
 using System.Runtime.InteropServices;
-using torneTec.Internal.Utilities.Common;
-using torneTec.Common.Utilities.Resources;
-using torneTec.Common.Types.InterfaceGenerator.Attributes;
 using torneTec.Common.Types;
-using torneTec.Common.Types.InterfaceGenerator.Types;
-using torneTec.Internal.Platform.Interfaces;
 using System.ComponentModel;
 using System.Resources;
 

@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 using torneTec.Common.Types.Automation;
 using torneTec.Common.Types.InterfaceGenerator;
 
-using torneTec.Platform;
 
 namespace torneTec.PlatformManagement.Automation.Internal
 {
