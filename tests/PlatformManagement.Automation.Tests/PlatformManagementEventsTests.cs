@@ -14,13 +14,13 @@ namespace torneTec.PlatformManagement.Automation.Tests
         /// <summary>
         /// Raises every event once and returns what the handlers received for each.
         /// </summary>
-        private List<List<(string, object)>> RaiseEach(params (string Name, Action<ComEvents> Call)[] raises)
+        private List<List<(string, object)>> RaiseEach(params Action<ComEvents>[] calls)
         {
             var results = new List<List<(string, object)>>();
-            foreach (var raise in raises)
+            foreach (Action<ComEvents> call in calls)
             {
                 received.Clear();
-                server.Raise(raise.Call);
+                server.Raise(call);
                 results.Add(new List<(string, object)>(received));
             }
 
@@ -44,17 +44,17 @@ namespace torneTec.PlatformManagement.Automation.Tests
             events.PlatformSearchFinished += () => received.Add(("PlatformSearchFinished", null));
 
             var results = RaiseEach(
-                ("PlatformRemoving", sink => sink.PlatformRemoving(platform)),
-                ("PlatformAdded", sink => sink.PlatformAdded(platform)),
-                ("PlatformConnected", sink => sink.PlatformConnected(platform)),
-                ("PlatformDisconnected", sink => sink.PlatformDisconnected(platform)),
-                ("PlatformPlugged", sink => sink.PlatformPlugged(platform)),
-                ("PlatformUnplugged", sink => sink.PlatformUnplugged(platform)),
-                ("InterfaceConnectionRefreshed", sink => sink.InterfaceConnectionRefreshed()),
-                ("InterfaceConnectionRefreshing", sink => sink.InterfaceConnectionRefreshing()),
-                ("RealTimeApplicationLoaded", sink => sink.RealTimeApplicationLoaded(platform)),
-                ("RealTimeApplicationStopped", sink => sink.RealTimeApplicationStopped(platform)),
-                ("PlatformSearchFinished", sink => sink.PlatformSearchFinished()));
+                sink => sink.PlatformRemoving(platform),
+                sink => sink.PlatformAdded(platform),
+                sink => sink.PlatformConnected(platform),
+                sink => sink.PlatformDisconnected(platform),
+                sink => sink.PlatformPlugged(platform),
+                sink => sink.PlatformUnplugged(platform),
+                sink => sink.InterfaceConnectionRefreshed(),
+                sink => sink.InterfaceConnectionRefreshing(),
+                sink => sink.RealTimeApplicationLoaded(platform),
+                sink => sink.RealTimeApplicationStopped(platform),
+                sink => sink.PlatformSearchFinished());
 
             Assert.Equal(new[] { ("PlatformRemoving", platform) }, results[0]);
             Assert.Equal(new[] { ("PlatformAdded", platform) }, results[1]);
@@ -81,8 +81,8 @@ namespace torneTec.PlatformManagement.Automation.Tests
             events.PlatformAdded -= added;
 
             var results = RaiseEach(
-                ("PlatformAdded", sink => sink.PlatformAdded(platform)),
-                ("PlatformConnected", sink => sink.PlatformConnected(platform)));
+                sink => sink.PlatformAdded(platform),
+                sink => sink.PlatformConnected(platform));
 
             Assert.Empty(results[0]);
             Assert.Equal(new[] { ("PlatformConnected", platform) }, results[1]);
@@ -98,8 +98,8 @@ namespace torneTec.PlatformManagement.Automation.Tests
             ((IDisposable)events).Dispose();
 
             var results = RaiseEach(
-                ("PlatformAdded", sink => sink.PlatformAdded(platform)),
-                ("PlatformSearchFinished", sink => sink.PlatformSearchFinished()));
+                sink => sink.PlatformAdded(platform),
+                sink => sink.PlatformSearchFinished());
 
             Assert.Empty(results[0]);
             Assert.Empty(results[1]);
